@@ -1,0 +1,48 @@
+using System.Drawing;
+using InstantMobileSiteApp;
+using Xunit;
+
+namespace Tests
+{
+    public class CommonTests
+    {
+        const string FormCode =
+            "<form method=\"post\" action=\"http://list.example/subscribe\">" +
+            "<input type=\"hidden\" name=\"listname\" value=\"buyers\"/>" +
+            "<input type=\"text\" name=\"email\"/>" +
+            "<img src=\"http://list.example/pixel.gif\"/></form>";
+
+        [Fact]
+        public void FormCodeParsersReadActionHiddenInputsAndImage()
+        {
+            Assert.Equal("http://list.example/subscribe", Common.GetAutoResponderFormAction(FormCode));
+            string hidden = Common.GetAutoResponderFormHiddenInputs(FormCode);
+            Assert.Contains("name=\"listname\"", hidden);
+            Assert.DoesNotContain("name=\"email\"", hidden);
+            Assert.True(Common.FieldExistsInHiddenInputsCode("LISTNAME", hidden));
+            Assert.False(Common.FieldExistsInHiddenInputsCode("email", hidden));
+            Assert.StartsWith("<div style=\"display:none\"><img", Common.GetAutoResponderFormImgDisplays(FormCode));
+        }
+
+        [Fact]
+        public void FormCodeWithParseErrorsGivesNothing()
+        {
+            const string broken = "<form action=\"x\"><input type=\"hidden\" name=\"a\"></div></form>";
+            Assert.Equal(string.Empty, Common.GetAutoResponderFormAction(broken));
+            Assert.Equal(string.Empty, Common.GetAutoResponderFormHiddenInputs(broken));
+            Assert.Equal(string.Empty, Common.GetAutoResponderFormAction(null));
+        }
+
+        [Fact]
+        public void ResizeImageKeepsAspectRatioInsideTheBox()
+        {
+            using (var source = new Bitmap(400, 200))
+            {
+                Image kept = Common.ResizeImage(source, new Size(100, 100));
+                Assert.Equal(new Size(100, 50), kept.Size);
+                Image stretched = Common.ResizeImage(source, new Size(100, 100), false);
+                Assert.Equal(new Size(100, 100), stretched.Size);
+            }
+        }
+    }
+}
