@@ -10,6 +10,7 @@ using System.Security.Cryptography;
 using System.Runtime.InteropServices;
 
 using HtmlAgilityPack;
+using HtmlDocument = HtmlAgilityPack.HtmlDocument;
 using FtpLib;
 using System.Drawing;
 using System.Resources;
@@ -17,7 +18,8 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 
 using System.Runtime.Serialization.Formatters.Binary;
-using SiteData;
+using static InstantMobileSiteApp.SiteData;
+using InstantMobileSiteApp.Utilities;
 
 namespace InstantMobileSiteApp
 {

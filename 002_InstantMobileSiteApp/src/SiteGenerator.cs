@@ -277,6 +277,7 @@ namespace InstantMobileSiteApp
 				template.Model = Global.CurrentSiteData;
 
 				Global.CurrentSiteData.StyleSettings.GeneratedDateTime = DateTime.Now;
+				Global.CurrentSiteData.SiteDetail.GeneratedDateTime = DateTime.Now;
 				files.Add(GenerateFile("style.css", template));
 			}
 
@@ -370,8 +371,8 @@ namespace InstantMobileSiteApp
 			var newFile = Path.Combine(tempPath, img);
 			pictureData.Img.Save(newFile, Common.GetImageFormat(extension));
 
-
-			return newFile;
+			// Pages link their images as images/<name>, so the file goes into that folder.
+			return string.Format("{0}|images", newFile);
 		}
 
 		private static string GenerateImageFile(Image image, string fileNameWithExtension)
@@ -384,7 +385,7 @@ namespace InstantMobileSiteApp
 			string extension = fileNameWithExtension.Split('.')[1];
 			image.Save(webpFullPath, Common.GetImageFormat(extension));
 
-			return webpFullPath;
+			return string.Format("{0}|images", webpFullPath);
 		}
 
 		#endregion

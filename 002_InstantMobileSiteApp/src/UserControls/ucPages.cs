@@ -25,7 +25,7 @@ namespace InstantMobileSiteApp.UserControls
         {
             // The free version can't add or remove content pages. This code disables the buttons
             // but never re-enables them.
-            if (Global.CurrentAppVersion == VersionType.Free)
+            if (Global.CurrentAppVersion == Global.AppVersion.Unlicensed)
             {
                 btnAddContentPage.Enabled = false;
                 btnRemoveContentPage.Enabled = false;
@@ -1100,7 +1100,7 @@ namespace InstantMobileSiteApp.UserControls
             Global.SetFilesToBeUploaded(filesToUpload);
 
             //free version popup
-            if (Global.CurrentAppVersion == VersionType.Free)
+            if (Global.CurrentAppVersion == Global.AppVersion.Unlicensed)
             {
                 // The free version popup appears after the upload has been queued, so it does not
                 // hold up the upload.
@@ -1194,7 +1194,7 @@ namespace InstantMobileSiteApp.UserControls
             Global.SetFilesToBeUploaded(filesToUpload);
 
             //free version popup
-            if (Global.CurrentAppVersion == VersionType.Free)
+            if (Global.CurrentAppVersion == Global.AppVersion.Unlicensed)
             {
                 var frm = new frmPopupUnlicensed();
                 if (frm.ShowDialog() == DialogResult.OK)

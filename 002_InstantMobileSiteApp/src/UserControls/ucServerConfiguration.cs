@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Net;
 using System.Windows.Forms;
 using System.IO;
-using SiteData.ServerConfiguration;
-using Utilities;
+using static InstantMobileSiteApp.SiteData.ServerConfiguration;
+using InstantMobileSiteApp.Utilities;
 
 
 namespace InstantMobileSiteApp.UserControls

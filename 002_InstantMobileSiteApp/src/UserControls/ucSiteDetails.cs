@@ -9,7 +9,7 @@ namespace InstantMobileSiteApp.UserControls
 {
     using System.IO;
 
-    using SiteGenerator = IMSCommerce.Common.SiteGenerator;
+    using SiteGenerator = InstantMobileSiteApp.SiteGenerator;
 
     public partial class ucSiteDetails : UserControl
     {
@@ -27,7 +27,7 @@ namespace InstantMobileSiteApp.UserControls
         {
             // In the Lite version the checkbox is disabled, but it is still bound and shows the
             // stored value.
-            if (Global.CurrentAppVersion == AppVersion.Lite)
+            if (Global.CurrentAppVersion == Global.AppVersion.Licensed)
             {
                 this.chkEnableDigitalDelivery.Enabled = false;
             }

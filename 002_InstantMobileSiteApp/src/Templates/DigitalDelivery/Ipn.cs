@@ -5,7 +5,7 @@ namespace InstantMobileSiteApp.Templates.DigitalDelivery
     using System.Web;
     
     #line 1 "DigitalDelivery\Ipn.cshtml"
-    using InstantMobileSiteApp.Models;
+    using InstantMobileSiteApp;
     
     #line default
     [System.CodeDom.Compiler.GeneratedCodeAttribute("RazorGenerator", "1.3.2.0")]

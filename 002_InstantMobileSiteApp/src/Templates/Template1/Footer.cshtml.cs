@@ -10,7 +10,7 @@ namespace InstantMobileSiteApp.Templates.Template1
     using System.Web;
     
     #line 2 "..\..\Templates\ImsTemplate1\Footer.cshtml"
-    using InstantMobileSiteApp.SiteData;
+    using static InstantMobileSiteApp.SiteData;
     
     #line default
     #line hidden
@@ -22,7 +22,7 @@ namespace InstantMobileSiteApp.Templates.Template1
     #line hidden
     
     #line 4 "..\..\Templates\ImsTemplate1\Footer.cshtml"
-    using Common = InstantMobileSiteApp.Utils.Common;
+    using Common = InstantMobileSiteApp.Common;
     
     #line default
     #line hidden

@@ -1,7 +1,7 @@
 namespace InstantMobileSiteApp.Templates.Template1
 {
     using System.Collections.Generic;
-    using InstantMobileSiteApp.SiteData;
+    using static InstantMobileSiteApp.SiteData;
     #line 1 "..\..\Templates\Template1\OrderSuccess.cshtml"
 using System;
 
@@ -16,7 +16,7 @@ using System.Linq;
 #line 5 "..\..\Templates\Template1\OrderSuccess.cshtml"
 
 #line 6 "..\..\Templates\Template1\OrderSuccess.cshtml"
-using InstantMobileSiteApp.SiteData;
+using static InstantMobileSiteApp.SiteData;
 
     
     #line default

@@ -14,13 +14,13 @@ namespace InstantMobileSiteApp.Templates.Template1
     #line hidden
     
     #line 3 "..\..\Style.cshtml"
-    using InstantMobileSiteApp.Forms;
+    using InstantMobileSiteApp;
     
     #line default
     #line hidden
     
     #line 4 "..\..\Style.cshtml"
-    using IMSCommerce.Properties;
+    using InstantMobileSiteApp.Properties;
     
     #line default
     #line hidden

@@ -4,7 +4,6 @@ namespace InstantMobileSiteApp.UserControls.PageEditors
     using System.Windows.Forms;
     using Design;
     using ComponentFactory.Krypton.Toolkit;
-    using IMSCommerce;
     using InstantMobileSiteApp;
 
     public partial class ucOrderSuccess : UserControl

@@ -5,7 +5,6 @@ namespace InstantMobileSiteApp.UserControls.PageEditors
     using System.Windows.Forms;
     using Design;
     using ComponentFactory.Krypton.Toolkit;
-    using IMSCommerce;
     using InstantMobileSiteApp;
 
     partial class ucOrderSuccess
