@@ -43,19 +43,21 @@ namespace InstantMobileSiteApp
         }
 
         /// <summary>
-        /// The enabled pages, one per file: the policy pages share info.html, which is generated once.
+        /// One page per file: the policy pages share info.html, which is generated and listed once.
         /// </summary>
-        public List<PageBase> GetEnabledPages()
+        private static List<PageBase> OnePerFile(IEnumerable<PageBase> pages)
         {
-            return GetAllPages().Where(p => p.Enabled).GroupBy(p => p.PageFileName).Select(g => g.First()).ToList();
+            return pages.GroupBy(p => p.PageFileName).Select(g => g.First()).ToList();
         }
 
-        /// <summary>
-        /// The enabled pages the sitemap lists, one per file.
-        /// </summary>
+        public List<PageBase> GetEnabledPages()
+        {
+            return OnePerFile(GetAllPages().Where(p => p.Enabled));
+        }
+
         public List<PageBase> GetSitemapPages()
         {
-            return GetEnabledPages().Where(p => p.ShowInSitemap).ToList();
+            return OnePerFile(GetAllPages().Where(p => p.Enabled && p.ShowInSitemap));
         }
 
         /// <summary>
