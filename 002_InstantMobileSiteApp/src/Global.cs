@@ -46,7 +46,7 @@ public static class Global
     public static List<String> FilesToBeUploaded
     {
         get; set;
-    }
+    } = new List<String>();
     public static int MaxFilesToBeUploaded
     {
         get; set;
@@ -181,7 +181,7 @@ public static class Global
     /// <summary>
     /// Appends to the queue rather than replacing it, yet sets the maximum to this batch's size
     /// only. A second call before the queue drains leaves the maximum smaller than the queued
-    /// count. FilesToBeUploaded must be assigned before this is called, or AddRange throws.
+    /// count.
     /// </summary>
     public static void SetFilesToBeUploaded(List<String> files)
     {
