@@ -8,7 +8,6 @@ using Xunit;
 
 namespace Tests
 {
-    [Collection("Global")]
     public class StubsTests
     {
         [Fact]
