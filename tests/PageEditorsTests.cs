@@ -40,12 +40,16 @@ namespace Tests
                 form.Show();
                 pages.SetData();
                 var list = Find<CheckedListBox>(pages, "kclbPages");
+                var panel = Find<Panel>(pages, "panelPages");
                 for (int i = 0; i < editors.Length; i++)
                 {
                     list.SetSelected(i, true);
-                    Control shown = Find<Panel>(pages, "panelPages").Controls.Cast<Control>().Single(c => c.Visible);
+                    Control shown = panel.Controls.Cast<Control>().Single(c => c.Visible);
                     Assert.Equal(editors[i], shown.GetType().Name);
                 }
+                // A second visit finds the editor by its Name and reuses it.
+                list.SetSelected(6, true);
+                Assert.Equal(editors.Length, panel.Controls.Count);
             }
         }
 

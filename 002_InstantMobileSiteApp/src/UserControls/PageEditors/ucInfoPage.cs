@@ -29,14 +29,14 @@ namespace InstantMobileSiteApp.UserControls.PageEditors
         }
 
         /// <summary>
-        /// Replaces the page's Content with its AutoContent text for the current site details,
-        /// written through the binding source as the editor's binding writes it.
+        /// Replaces the page's Content with its AutoContent text for the current site details and
+        /// shows it in the editor.
         /// </summary>
         private void btnGenerate_Click(object sender, EventArgs e)
         {
             IMSTemplateBase template = autoContent();
             template.Model = Global.CurrentSiteData;
-            infoPageDataBindingSource.GetItemProperties(null)["Content"].SetValue(infoPageDataBindingSource.Current, template.TransformText());
+            page().Content = template.TransformText();
             infoPageDataBindingSource.ResetBindings(false);
         }
     }
