@@ -172,7 +172,7 @@ namespace InstantMobileSiteApp.UserControls.PageEditors
             this.editor1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.editor1.DataBindings.Add(new System.Windows.Forms.Binding("BodyHtml", this.orderSuccessDataBindingSource, "Content", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.editor1.DocumentText = ((string)(resources.GetObject("editor1.DocumentText")));
-            this.editor1.EditorBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.editor1.EditorBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.editor1.EditorForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.editor1.FontName = null;
             this.editor1.FontSize = Design.FontSize.NA;
