@@ -65,7 +65,7 @@ namespace Tests
         }
 
         [Fact]
-        public void QueuedFilesGoToTheRootTheirFolderOrImagesAndLeaveTheQueue()
+        public void QueuedFilesGoToTheRootOrTheirFolderAndLeaveTheQueue()
         {
             string serverDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             string localDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -73,10 +73,8 @@ namespace Tests
             Directory.CreateDirectory(localDir);
             string page = Path.Combine(localDir, "index.html");
             string download = Path.Combine(localDir, "product.zip");
-            string logo = Path.Combine(localDir, "logo.png");
             File.WriteAllText(page, "<html></html>");
             File.WriteAllText(download, "zip");
-            File.WriteAllText(logo, "png");
 
             int port = FreePort();
             var ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3",
@@ -89,13 +87,12 @@ namespace Tests
                     catch (SocketException) { Thread.Sleep(100); }
                 }
 
-                int dialogs = Upload("127.0.0.1:" + port, page, download + "|dl", "blank", logo);
+                int dialogs = Upload("127.0.0.1:" + port, page, download + "|dl", "blank");
 
                 Assert.Equal(0, dialogs);
                 Assert.Empty(Global.FilesToBeUploaded);
                 Assert.True(File.Exists(Path.Combine(serverDir, "site", "index.html")));
                 Assert.Equal("zip", File.ReadAllText(Path.Combine(serverDir, "site", "dl", "product.zip")));
-                Assert.True(File.Exists(Path.Combine(serverDir, "site", "images", "logo.png")));
                 Assert.False(File.Exists(Path.Combine(serverDir, "site", "blank")));
             }
             finally

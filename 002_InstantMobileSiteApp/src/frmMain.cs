@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
@@ -11,11 +10,6 @@ namespace InstantMobileSiteApp
 {
     public partial class frmMain : Form
     {
-        /// <summary>
-        /// Plain image files go to the images folder, where the pages link them.
-        /// </summary>
-        private static readonly string[] imageExtensions = { ".png", ".gif", ".jpg", ".jpeg", ".bmp" };
-
         public frmMain()
         {
             InitializeComponent();
@@ -91,7 +85,9 @@ namespace InstantMobileSiteApp
                 return;
             }
             // Commits the edit in the focused box, which a menu click does not validate.
-            Validate();
+            Control focused = ActiveControl;
+            while (focused is ContainerControl inner && inner.ActiveControl != null) focused = inner.ActiveControl;
+            if (focused != null) foreach (Binding binding in focused.DataBindings) binding.WriteValue();
             Global.SaveSiteProfileToFile(Global.CurrentDataFileName);
         }
 
@@ -179,12 +175,10 @@ namespace InstantMobileSiteApp
         {
             if (entry == "blank") return;
             var parts = entry.Split('|');
-            var folder = parts.Length > 1 ? parts[1]
-                : imageExtensions.Contains(Path.GetExtension(parts[0]).ToLower()) ? "images" : string.Empty;
             var dir = rootDir;
-            if (!string.IsNullOrEmpty(folder))
+            if (parts.Length > 1)
             {
-                dir = string.Format("{0}/{1}", rootDir.TrimEnd('/'), folder);
+                dir = string.Format("{0}/{1}", rootDir.TrimEnd('/'), parts[1]);
                 if (!conn.DirectoryExists(dir))
                 {
                     conn.CreateDirectory(dir);
