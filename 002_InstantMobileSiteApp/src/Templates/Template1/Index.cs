@@ -47,7 +47,8 @@ WriteLiteral("\">\t\r\n        <div id=\"header-content\">\r\n");
             var home = Model.PageSettings.Home;
             var main = Model.SiteDetail.Main;
             var logo = Model.SiteDetail.SiteImages.HeaderImageInfo;
-            if (home.ShowLogo)
+            // The logo is written only when one was chosen, as only then is it uploaded.
+            if (home.ShowLogo && logo.Img != null)
             {
 WriteLiteral("                <img width=\"");
 Write(logo.Width);
