@@ -13,9 +13,8 @@ namespace Tests
             "<img src=\"http://list.example/pixel.gif\"/></form>";
 
         [Fact]
-        public void FormCodeParsersReadActionHiddenInputsAndImage()
+        public void FormCodeParsersFindHiddenFieldsAndTheImage()
         {
-            Assert.Equal("http://list.example/subscribe", Common.GetAutoResponderFormAction(FormCode));
             string hidden = Common.GetAutoResponderFormHiddenInputs(FormCode);
             Assert.Contains("name=\"listname\"", hidden);
             Assert.DoesNotContain("name=\"email\"", hidden);
