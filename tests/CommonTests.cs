@@ -1,5 +1,10 @@
+using System.Collections;
+using System.Configuration.Install;
 using System.Drawing;
+using System.IO;
+using System.Xml;
 using InstantMobileSiteApp;
+using Settings = InstantMobileSiteApp.Properties.Settings;
 using Xunit;
 
 namespace Tests
@@ -30,6 +35,29 @@ namespace Tests
             Assert.Equal(string.Empty, Common.GetAutoResponderFormAction(broken));
             Assert.Equal(string.Empty, Common.GetAutoResponderFormHiddenInputs(broken));
             Assert.Equal(string.Empty, Common.GetAutoResponderFormAction(null));
+        }
+
+        [Fact]
+        public void InstallerEncryptsTheServerSettingsInTheInstalledConfig()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string config = Path.Combine(dir, "MelteTix.exe.config");
+            File.Copy(typeof(Common).Assembly.Location + ".config", config);
+            var plain = new[] { "127.0.0.1:2121", "user", "pass" };
+            for (int i = 0; i < 3; i++)
+                Settings.Default["machinecode" + (i + 1)] = plain[i];
+
+            new AppSettingsProtector { Context = new InstallContext(null, new[] { "targetDir=" + dir }) }.Install(new Hashtable());
+
+            var doc = new XmlDocument();
+            doc.Load(config);
+            for (int i = 0; i < 3; i++)
+            {
+                string stored = doc.SelectSingleNode("//setting[@name='machinecode" + (i + 1) + "']/value").InnerText;
+                Assert.NotEqual(plain[i], stored);
+                Assert.Equal(plain[i], Common.ToInsecureString(Common.DecryptString(stored)));
+            }
         }
 
         [Fact]

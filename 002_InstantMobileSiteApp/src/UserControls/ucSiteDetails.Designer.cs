@@ -1039,6 +1039,7 @@ namespace InstantMobileSiteApp.UserControls
             this.chkEnableDigitalDelivery.TabIndex = 54;
             this.chkEnableDigitalDelivery.Text = "Enable Digital Delivery (Paypal)";
             this.chkEnableDigitalDelivery.Values.Text = "Enable Digital Delivery (Paypal)";
+            this.chkEnableDigitalDelivery.CheckedChanged += new System.EventHandler(this.chkEnableDigitalDelivery_CheckedChanged);
             // 
             // tabPage9
             // 

@@ -358,11 +358,6 @@ namespace InstantMobileSiteApp.UserControls
                 return;
             }
 
-            // The button stays disabled until FilesUploadCompleted sees the upload finish. A
-            // validation failure returns before this point, so the button stays usable.
-            this.cmdUpdateServerDigitalDelivery.Enabled = false;
-            this.UseWaitCursor = true;
-
             // The folder name, key and access code are created only once. After saving, later
             // updates reuse them. Path.GetRandomFileName gives an 8.3-style name, so dropping the
             // dot leaves 11 characters, e.g. "ab3kx9qz.p1w" becomes "ab3kx9qzp1w".
@@ -393,6 +388,11 @@ namespace InstantMobileSiteApp.UserControls
             // unfinished.
             Global.SaveSiteProfileToFile(Global.CurrentDataFileName);
             this.digitalDeliverySettingsBindingSource.ResetBindings(true);
+
+            // The button stays disabled until FilesUploadCompleted sees the upload finish. A
+            // validation failure returns before this point, so the button stays usable.
+            this.cmdUpdateServerDigitalDelivery.Enabled = false;
+            this.UseWaitCursor = true;
 
             // NOW upload the files
             Global.FilesUploaded += this.FilesUploadCompleted;
@@ -520,6 +520,14 @@ namespace InstantMobileSiteApp.UserControls
         private void chkAutoResponderBuyer_CheckedChanged(object sender, EventArgs e)
         {
             this.txtBuyersListName.Enabled = this.chkAutoResponderBuyer.Checked;
+        }
+
+        private void chkEnableDigitalDelivery_CheckedChanged(object sender, EventArgs e)
+        {
+            this.panelDigitalDelivery.Enabled = this.chkEnableDigitalDelivery.Checked;
+            this.btnInsertToken.Enabled = this.chkEnableDigitalDelivery.Checked;
+            this.cmdUpdateServerDigitalDelivery.Enabled =
+                Global.CurrentSiteData.ServerConfig.MobileServer.ServerTestCompleted && this.chkEnableDigitalDelivery.Checked;
         }
 
         private void btnInsertToken_Click(object sender, EventArgs e)
