@@ -184,8 +184,7 @@ namespace InstantMobileSiteApp
                     conn.CreateDirectory(dir);
                 }
             }
-            conn.SetCurrentDirectory(dir);
-            conn.PutFile(parts[0]);
+            conn.PutFile(parts[0], string.Format("{0}/{1}", dir.TrimEnd('/'), Path.GetFileName(parts[0])));
         }
 
         private void uploadWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
