@@ -11,7 +11,10 @@ namespace Tests
 {
     public class ControlsTests
     {
-        static void NewSite()
+        /// <summary>
+        /// A new profile with the template, theme and image data loaded, as Program.Main starts.
+        /// </summary>
+        internal static void NewSite()
         {
             Global.LoadTemplateData();
             Global.LoadThemeData();

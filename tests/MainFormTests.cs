@@ -37,7 +37,7 @@ namespace Tests
         }
 
         /// <summary>Starts an FTP server over a new folder holding an empty root directory "site".</summary>
-        static Process StartFtp(out string serverDir, out int port)
+        internal static Process StartFtp(out string serverDir, out int port)
         {
             serverDir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(Path.Combine(serverDir, "site"));
@@ -72,10 +72,7 @@ namespace Tests
 
         static int Upload(string ftpAddress, Action<frmMain> start)
         {
-            Global.LoadTemplateData();
-            Global.LoadThemeData();
-            Global.LoadThemeImageFiles();
-            Global.InitCurrentSiteData();
+            ControlsTests.NewSite();
             var server = Global.CurrentSiteData.ServerConfig.MobileServer;
             server.FtpAddress = ftpAddress;
             server.Username = "user";

@@ -12,10 +12,7 @@ namespace Tests
     {
         public PageEditorsTests()
         {
-            Global.LoadTemplateData();
-            Global.LoadThemeData();
-            Global.LoadThemeImageFiles();
-            Global.InitCurrentSiteData();
+            ControlsTests.NewSite();
         }
 
         static T Find<T>(Control parent, string name) where T : Control

@@ -19,10 +19,7 @@ namespace Tests
         /// </summary>
         static SiteData NewProfile()
         {
-            Global.LoadTemplateData();
-            Global.LoadThemeData();
-            Global.LoadThemeImageFiles();
-            Global.InitCurrentSiteData();
+            ControlsTests.NewSite();
             Global.UploadAllFiles = false;
             var data = Global.CurrentSiteData;
             data.SiteDetail.Main.VendorName = "Acme Widgets";
