@@ -15,7 +15,7 @@ namespace Tests
 {
     public class MainFormTests
     {
-        static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -24,10 +24,10 @@ namespace Tests
             return port;
         }
 
-        /// <summary>Starts a Debian python3 server module and waits until it listens on the port.</summary>
-        static Process StartServer(string arguments, int port)
+        /// <summary>Starts a server (a Debian python3 module unless told) and waits until it listens on the port.</summary>
+        internal static Process StartServer(string arguments, int port, string program = "/usr/bin/python3")
         {
-            var server = Process.Start(new ProcessStartInfo("/usr/bin/python3", arguments) { UseShellExecute = false });
+            var server = Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false });
             for (int i = 0; i < 50 && !server.HasExited; i++)
             {
                 try { new TcpClient("127.0.0.1", port).Close(); break; }
@@ -165,6 +165,9 @@ namespace Tests
                 Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(serverDir, "site")));
 
                 Assert.False(ServerTest(url, "127.0.0.1:" + ftpPort, "missing"));
+                // a Site Url without its scheme fails the test and leaves nothing on the server
+                Assert.False(ServerTest("127.0.0.1:" + webPort + "/site", "127.0.0.1:" + ftpPort, "site"));
+                Assert.Empty(Directory.GetFileSystemEntries(Path.Combine(serverDir, "site")));
             }
             finally
             {
@@ -205,6 +208,7 @@ namespace Tests
             var ftp = StartFtp(out string serverDir, out int port);
             try
             {
+                decimal shownAmount = 0;
                 int dialogs = Upload("127.0.0.1:" + port, frm =>
                 {
                     Global.CurrentDataFileName = Path.Combine(serverDir, "profile.ims");
@@ -215,16 +219,18 @@ namespace Tests
                     settings.BuyerEmailFrom = "sales@example.com";
                     settings.MerchantPaypalEmailAddress = "merchant@example.com";
                     settings.PaypalCurrencyCode = "USD";
-                    settings.Amount = 9.99m;
+                    settings.Amount = 250m;
                     var update = (Button)frm.Controls.Find("cmdUpdateServerDigitalDelivery", true)[0];
                     var page = (TabPage)update.Parent;
                     ((TabControl)page.Parent).SelectedTab = page;
                     ((CheckBox)frm.Controls.Find("chkEnableDigitalDelivery", true)[0]).Checked = true;
                     update.PerformClick();
+                    shownAmount = ((NumericUpDown)frm.Controls.Find("kryptonNumericUpDown1", true)[0]).Value;
                 });
 
                 Assert.Equal(0, dialogs);
-                Assert.True(File.Exists(Path.Combine(serverDir, "site", "ipn.php")));
+                Assert.Contains("250.00", File.ReadAllText(Path.Combine(serverDir, "site", "ipn.php")));
+                Assert.Equal(250m, shownAmount);
                 string folder = Global.CurrentSiteData.DigitalDeliverySettings.DownloadFolderName;
                 Assert.True(File.Exists(Path.Combine(serverDir, "site", folder, "product.zip")));
                 using (var saved = File.OpenRead(Global.CurrentDataFileName))

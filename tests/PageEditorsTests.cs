@@ -43,7 +43,11 @@ namespace Tests
                     list.SetSelected(i, true);
                     Control shown = panel.Controls.Cast<Control>().Single(c => c.Visible);
                     Assert.Equal(editors[i], shown.GetType().Name);
+                    // nothing is updated before the server test has passed
+                    Assert.False(Find<Control>(pages, "btnUpdatePage").Enabled);
                 }
+                list.SetItemChecked(3, true);
+                Assert.False(Find<Control>(pages, "btnUpdatePage").Enabled);
                 // A second visit finds the editor by its Name and reuses it.
                 list.SetSelected(6, true);
                 Assert.Equal(editors.Length, panel.Controls.Count);

@@ -68,6 +68,7 @@ namespace Tests
             again = Names(SiteGenerator.GenerateAllEnabledPages(1));
             Assert.Contains("logo.png|images", again);
             Assert.Contains("home.png|images", again);
+            Assert.Contains("process_contact.php", again);
             Assert.False(data.ServerConfig.MobileServer.ServerLocationChanged);
         }
 
@@ -77,12 +78,15 @@ namespace Tests
             var data = NewProfile();
             data.PageSettings.ContentPages.Add(new SiteData.PagesData.ContentPageData { PageSelectorName = "About Us", Enabled = true });
             string path = Path.GetTempFileName();
+            File.WriteAllBytes(path, new byte[1 << 20]);
 
             Global.SaveSiteProfileToFile(path);
             SiteData back;
             using (var stream = File.OpenRead(path))
             {
                 back = (SiteData)new BinaryFormatter().Deserialize(stream);
+                // the longer file saved over is replaced, not left behind the profile
+                Assert.Equal(stream.Length, stream.Position);
             }
 
             Assert.Equal("Acme Widgets", back.SiteDetail.Main.VendorName);
@@ -150,6 +154,7 @@ namespace Tests
             // ContentPages stays last, so every page is found by its selector name
             Assert.Equal("Testimonials", Common.GetPageClassName("Testimonials"));
             Assert.Equal("ContentPageData", Common.GetPageClassName("About Us"));
+            Assert.Empty(SiteGenerator.GeneratePage("No Such Page", 1, false));
         }
 
         [Fact]

@@ -359,8 +359,8 @@ namespace InstantMobileSiteApp
             if (value == null)
                 return false;
 
-            // Unanchored, so any string that contains six hex digits passes, e.g. "xx123456yy".
-            Regex isValidHexColorRegex = new Regex("[0-9a-fA-F]{6}");
+            // The whole value must be "#RRGGBB", the form ColorTranslator.FromHtml reads.
+            Regex isValidHexColorRegex = new Regex("^#[0-9a-fA-F]{6}$");
             return isValidHexColorRegex.IsMatch(value);
         }
 
@@ -541,9 +541,7 @@ namespace InstantMobileSiteApp
         /// <returns></returns>
         public static string SaveSiteProfileToFile(string filePath)
         {
-            // OpenOrCreate does not truncate, so a shorter profile leaves old trailing bytes in an
-            // existing file.
-            FileStream stream = new FileStream(filePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+            FileStream stream = new FileStream(filePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
             try
             {
                 //Serialize
@@ -712,10 +710,10 @@ namespace InstantMobileSiteApp
                             return "ContentPageData";
                         }
                     }
+                    continue;
                 }
 
-                // Every other property is cast to PageBase, so a property of another type throws
-                // here.
+                // Every other property is a page, so it is cast to PageBase.
                 PageBase retObj = (PageBase)pi.GetValue(Global.CurrentSiteData.PageSettings, null);
 
                 if (retObj.PageSelectorName == pageSelectorName)

@@ -89,23 +89,18 @@ public static class Global
     #region Global Functions
 
     /// <summary>
-    /// Writes the whole current profile to filePath. Opening the stream is outside the try, so a
-    /// bad path or a denied access throws to the caller.
+    /// Writes the whole current profile to filePath, replacing what the file held. A bad path, a
+    /// denied access or a failed write throws to the caller.
     /// </summary>
     public static void SaveSiteProfileToFile(string filePath)
     {
-        // OpenOrCreate does not truncate. When the new serialized profile is shorter than the
-        // existing file, the old trailing bytes stay and follow the new data.
-        var fs = new FileStream(filePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+        var fs = new FileStream(filePath, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
         try
         {
             var formatter = new BinaryFormatter();
             // BinaryFormatter needs SiteData and every nested type it holds to be marked
             // serializable. Renaming or moving those types stops older profile files from loading.
             formatter.Serialize(fs, Global.CurrentSiteData);
-        }
-        catch (Exception)
-        {
         }
         finally
         {
@@ -156,13 +151,9 @@ public static class Global
             {
                 OnFilesUploaded(new FilesUploadedEventArgs("FilesToBeUploaded"));
             }
-            // Fires a per-file event only while more than one file is still queued, so removing
-            // the second-to-last or the last file raises no per-file event. Passes a
+            // Fires a per-file event for every file taken off the queue. Passes a
             // FilesUploadedEventArgs where the handler takes EventArgs.
-            if (GetNumFilesToBeUploaded() > 1)
-            {
-                OnFileUploaded(new FilesUploadedEventArgs("FileUploaded"));
-            }
+            OnFileUploaded(new FilesUploadedEventArgs("FileUploaded"));
         }
     }
 

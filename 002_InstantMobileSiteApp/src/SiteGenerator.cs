@@ -313,7 +313,7 @@ namespace InstantMobileSiteApp
 				Global.CurrentSiteData.ThemeFilesUploaded = true;
 			}
 
-			if (Global.CurrentSiteData.SiteDetail.LeadCapture.ModifiedDateTime >= Global.CurrentSiteData.SiteDetail.LeadCapture.GeneratedDateTime || Global.UploadAllFiles)
+			if (Global.CurrentSiteData.SiteDetail.LeadCapture.ModifiedDateTime >= Global.CurrentSiteData.SiteDetail.LeadCapture.GeneratedDateTime || serverChanged || Global.UploadAllFiles)
 			{
 				var processEmail = new Templates.Template1.ProcessEmail {Model = Global.CurrentSiteData};
 				files.Add(GenerateFile("process_contact.php", processEmail));

@@ -231,8 +231,9 @@ namespace InstantMobileSiteApp.UserControls
                 ShowNotEnabled();
             }
 
-            // A disabled page can't be updated, refreshed or viewed.
-            btnUpdatePage.Enabled = enabled;
+            // A disabled page can't be updated, refreshed or viewed, and nothing is updated before
+            // the server test has passed.
+            btnUpdatePage.Enabled = enabled && Global.CurrentSiteData.ServerConfig.MobileServer.ServerTestCompleted;
             cmdRefresh.Enabled = enabled;
             cmdViewCurrent.Enabled = enabled;
         }
@@ -631,7 +632,7 @@ namespace InstantMobileSiteApp.UserControls
             // The three buttons follow the new check state, the same rule SelectedIndexChanged
             // applies to the selected page.
             EnablePage(e.Index, value == CheckState.Checked);           
-            btnUpdatePage.Enabled = value == CheckState.Checked;
+            btnUpdatePage.Enabled = value == CheckState.Checked && Global.CurrentSiteData.ServerConfig.MobileServer.ServerTestCompleted;
             cmdRefresh.Enabled = value == CheckState.Checked;
             cmdViewCurrent.Enabled = value == CheckState.Checked;
         }

@@ -43,7 +43,8 @@ namespace InstantMobileSiteApp.UserControls
                 // RunWorkerAsync again during a run throws InvalidOperationException.
                 btnTestMobile.Enabled = false;
                 UseWaitCursor = true;
-                backgroundWorker1.RunWorkerAsync();
+                // The worker thread may not touch the text boxes, so their values are handed in.
+                backgroundWorker1.RunWorkerAsync(new[] { txtMobileFTPAddress.Text, txtMobileUsername.Text, txtMobilePassword.Text, txtMobileDirectory.Text, txtMobileSiteUrl.Text });
             }
 
             else
@@ -67,6 +68,7 @@ namespace InstantMobileSiteApp.UserControls
         private bool ValidateMobileSiteUrl()
         {
             var valid = true;
+            errorProvider1.SetError(txtMobileSiteUrl, "");
 
             // Trim makes a field holding only spaces count as empty.
             if (txtMobileSiteUrl.Text.Trim() == "")
@@ -82,6 +84,7 @@ namespace InstantMobileSiteApp.UserControls
         private bool ValidateSiteRootDirectory()
         {
             var valid = true;
+            errorProvider1.SetError(txtMobileDirectory, "");
 
             if (txtMobileDirectory.Text.Contains("http://"))
             {
@@ -104,6 +107,7 @@ namespace InstantMobileSiteApp.UserControls
         private bool ValidateMobileFtpAddress()
         {
             var valid = true;
+            errorProvider1.SetError(txtMobileFTPAddress, "");
 
             if (txtMobileFTPAddress.Text.Trim() == "")
             {
@@ -125,6 +129,7 @@ namespace InstantMobileSiteApp.UserControls
         private bool ValidateMobileUsername()
         {
             var valid = true;
+            errorProvider1.SetError(txtMobileUsername, "");
 
             if (txtMobileUsername.Text.Trim() == "")
             {
@@ -147,6 +152,7 @@ namespace InstantMobileSiteApp.UserControls
         private bool ValidateMobilePassword()
         {
             var valid = true;
+            errorProvider1.SetError(txtMobilePassword, "");
 
             if (txtMobilePassword.Text.Trim() == "")
             {
@@ -164,7 +170,9 @@ namespace InstantMobileSiteApp.UserControls
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            using (var conn = new FtpLib.FtpConnection(txtMobileFTPAddress.Text, txtMobileUsername.Text, txtMobilePassword.Text))
+            var boxes = (string[])e.Argument;
+            string ftpAddress = boxes[0], username = boxes[1], password = boxes[2], rootDirectory = boxes[3], siteUrl = boxes[4];
+            using (var conn = new FtpLib.FtpConnection(ftpAddress, username, password))
             {
 
                 try
@@ -173,21 +181,22 @@ namespace InstantMobileSiteApp.UserControls
                     conn.Login();
                     // The root directory is taken from the FTP root, so "public_html" becomes
                     // "/public_html".
-                    var testDir = string.Format("/{0}", txtMobileDirectory.Text);
+                    var testDir = string.Format("/{0}", rootDirectory);
                     if (!conn.DirectoryExists(testDir))
                     {
-                        MessageBox.Show(string.Format("A server directory of {0} could not be found. Please check server info and try again.", txtMobileDirectory.Text),
+                        MessageBox.Show(string.Format("A server directory of {0} could not be found. Please check server info and try again.", rootDirectory),
                             "Setup Error");
                         return;
                     }
-                    conn.SetCurrentDirectory(string.Format("/{0}", txtMobileDirectory.Text));
+                    conn.SetCurrentDirectory(string.Format("/{0}", rootDirectory));
                     var tempFile = Path.GetTempFileName();
                     var tempFileInfo = new FileInfo(tempFile);
                     conn.PutFile(tempFile);
+                    File.Delete(tempFile);
                     var tempFileName = tempFileInfo.Name;
                     // The Site Url is joined with "/", so "site" and "tmp5.tmp" give
                     // "site/tmp5.tmp". A Url that ends in "/" gives "site//tmp5.tmp".
-                    var webUrlNewFile = string.Format("{0}/{1}", txtMobileSiteUrl.Text, tempFileName);
+                    var webUrlNewFile = string.Format("{0}/{1}", siteUrl, tempFileName);
                     // The site passes only if the web server serves the file just uploaded over
                     // FTP, which shows that the folder and the Site Url point to the same place.
                     if (CheckFileExists(webUrlNewFile))
@@ -206,9 +215,9 @@ namespace InstantMobileSiteApp.UserControls
                     // root directory above.
                     conn.RemoveFile(tempFileName);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("There was a problem trying to login. Please check server info and try again.", "Connection Error");
+                    MessageBox.Show(string.Format("There was a problem trying to login. Please check server info and try again.\n\n{0}", ex.Message), "Connection Error");
                 }
 
             }
@@ -243,7 +252,8 @@ namespace InstantMobileSiteApp.UserControls
                     return false;
                 }
             }
-            catch (WebException)
+            // A Site Url without a scheme cannot make a request, and counts as missing too.
+            catch (Exception ex) when (ex is WebException || ex is UriFormatException || ex is NotSupportedException)
             {
                 return false;
             }

@@ -939,6 +939,11 @@ namespace InstantMobileSiteApp.UserControls
             this.kryptonNumericUpDown1.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.digitalDeliverySettingsBindingSource, "Amount", true));
             this.kryptonNumericUpDown1.DecimalPlaces = 2;
             this.kryptonNumericUpDown1.Location = new System.Drawing.Point(143, 166);
+            this.kryptonNumericUpDown1.Maximum = new decimal(new int[] {
+            10000,
+            0,
+            0,
+            0});
             this.kryptonNumericUpDown1.Name = "kryptonNumericUpDown1";
             this.kryptonNumericUpDown1.Size = new System.Drawing.Size(120, 22);
             this.kryptonNumericUpDown1.TabIndex = 72;

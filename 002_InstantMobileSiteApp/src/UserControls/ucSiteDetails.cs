@@ -136,6 +136,7 @@ namespace InstantMobileSiteApp.UserControls
                         imgOriginal,
                         new Size(currentTemplate.HeaderImageSize.Width, currentTemplate.HeaderImageSize.Height),
                         true);
+                    imgOriginal.Dispose();
 
                     si.HeaderImageInfo.Img = newImg;
                 }
@@ -192,6 +193,7 @@ namespace InstantMobileSiteApp.UserControls
                         imgOriginal,
                         new Size(currentTemplate.ProductShotImageSize.Width, currentTemplate.ProductShotImageSize.Height),
                         true);
+                    imgOriginal.Dispose();
 
                     si.ProductBoxShotImageInfo.Img = newImg;
                 }

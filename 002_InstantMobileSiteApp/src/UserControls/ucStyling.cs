@@ -534,9 +534,9 @@ namespace InstantMobileSiteApp.UserControls
 
 		public float GetPointsFromPixels(string pixels)
 		{
-			// The combo values look like "16px". Removing "px" leaves a pixel count, and int.Parse
-			// throws on anything that is not a plain integer, such as "12.5px" or "12pt".
-			var points = int.Parse(pixels.Replace("px", ""));
+			// The combo values look like "16px". Removing "px" leaves a pixel count, which may have
+			// a decimal point, e.g. "12.5px".
+			var points = float.Parse(pixels.Replace("px", ""), System.Globalization.CultureInfo.InvariantCulture);
 
 			Graphics g = this.CreateGraphics();
 			// Converts pixels to points at the screen's DPI. Example: 16px at 96 DPI gives 16 * 72

@@ -21,7 +21,7 @@ Write(Model.DigitalDeliverySettings.DownloadLinkEncryptionKey);
             
             #line default
             #line hidden
-WriteLiteral("\";\r\n$downloadLink = urldecode($_GET[\'file\']);\r\n$linkCreationDate = $crypt->de" +
+WriteLiteral("\";\r\n$downloadLink = $_GET[\'file\'];\r\n$linkCreationDate = $crypt->de" +
 "crypt($key, $downloadLink);\r\n$linkExpiryDate = date(\'Y-m-d\', strtotime($linkCreationD" +
 "ate . \" + ");
 

@@ -155,7 +155,7 @@ WriteLiteral(@"', 'IPN Fraud Warning', $body);
             //generate timed download link, email buyer
             $today = new DateTime();
             $todayStr = $today->format('Y-m-d');
-            $todayEncrypted = $crypt->decrypt($key, $todayStr);
+            $todayEncrypted = $crypt->encrypt($key, $todayStr);
             $downloadUrl = """);
 
 
