@@ -480,29 +480,29 @@ namespace InstantMobileSiteApp.UserControls
         private static string GetSelectedPageUrl(string pageName)
         {
             string url = string.Empty;
-            bool isContactPage = false;
+            bool isContentPage = false;
 
             //check if content page
-            var fields = typeof(SiteData.PagesData);
+            var pagesDataType = typeof(SiteData.PagesData);
             // Reflection walks every public property of PagesData. Each property other than the
             // content page list is read as a SiteData.PageBase.
-            var properties = fields.GetProperties();
+            var properties = pagesDataType.GetProperties();
 
             foreach (PropertyInfo prop in properties)
             {
                 if (prop.PropertyType == typeof(List<SiteData.PagesData.ContentPageData>))
                 {
-                    foreach (SiteData.PagesData.ContentPageData pageFile in Global.CurrentSiteData.PageSettings.ContentPages)
+                    foreach (SiteData.PagesData.ContentPageData contentPage in Global.CurrentSiteData.PageSettings.ContentPages)
                     {
-                        if (pageFile.PageSelectorName == pageName)
+                        if (contentPage.PageSelectorName == pageName)
                         {
                             // A non-empty PageUrl takes priority over the generated PageFileName.
-                            url = string.IsNullOrEmpty(pageFile.PageUrl) ? pageFile.PageFileName : pageFile.PageUrl;
-                            isContactPage = true;
+                            url = string.IsNullOrEmpty(contentPage.PageUrl) ? contentPage.PageFileName : contentPage.PageUrl;
+                            isContentPage = true;
                             break;
                         }
                     }
-                    if (isContactPage)
+                    if (isContentPage)
                     {
                         break;
                     }
@@ -518,8 +518,7 @@ namespace InstantMobileSiteApp.UserControls
                 }
             }
 
-            string finalUrl = string.Format("{0}/{1}?rand={2}", Global.CurrentSiteData.ServerConfig.MobileServer.Url, url, Common.GenerateRandomNumber());
-            return finalUrl;
+            return string.Format("{0}/{1}?rand={2}", Global.CurrentSiteData.ServerConfig.MobileServer.Url, url, Common.GenerateRandomNumber());
         }
 
         private void ShowTestimonials()
@@ -606,8 +605,7 @@ namespace InstantMobileSiteApp.UserControls
         {
             foreach (var control in panelPages.Controls)
             {
-                var ctrl = (UserControl)control;
-                ctrl.Hide();
+                ((UserControl)control).Hide();
             }
         }
 
@@ -651,130 +649,130 @@ namespace InstantMobileSiteApp.UserControls
             {
                 case 1:
                     Global.CurrentSiteData.PageSettings.Order.Enabled = enable;
-                    var ctrl1 = panelPages.Controls["ucOrder"];
-                    if(ctrl1 != null)
+                    var orderEditor = panelPages.Controls["ucOrder"];
+                    if(orderEditor != null)
                     {
-                        ctrl1.Enabled = enable;
+                        orderEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.Order.Uploaded;
                     break;
 
                 case 2:
                     Global.CurrentSiteData.PageSettings.OrderSuccess.Enabled = enable;
-                    var ctrl2 = panelPages.Controls["ucOrderSuccess"];
-                    if (ctrl2 != null)
+                    var orderSuccessEditor = panelPages.Controls["ucOrderSuccess"];
+                    if (orderSuccessEditor != null)
                     {
-                        ctrl2.Enabled = enable;
+                        orderSuccessEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.OrderSuccess.Uploaded;
                     break;
 
                 case 3:
                     Global.CurrentSiteData.PageSettings.ContactUs.Enabled = enable;
-                    var ctrl3 = panelPages.Controls["ucContactUs"];
-                    if (ctrl3 != null)
+                    var contactUsEditor = panelPages.Controls["ucContactUs"];
+                    if (contactUsEditor != null)
                     {
-                        ctrl3.Enabled = enable;
+                        contactUsEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.ContactUs.Uploaded;
                     break;
 
                 case 4:
                     Global.CurrentSiteData.PageSettings.AntiSpam.Enabled = enable;
-                    var ctrl4 = panelPages.Controls["ucAntiSpam"];
-                    if (ctrl4 != null)
+                    var antiSpamEditor = panelPages.Controls["ucAntiSpam"];
+                    if (antiSpamEditor != null)
                     {
-                        ctrl4.Enabled = enable;
+                        antiSpamEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.AntiSpam.Uploaded;
                     break;
 
                 case 5:
                     Global.CurrentSiteData.PageSettings.Disclaimer.Enabled = enable;
-                    var ctrl5 = panelPages.Controls["ucDisclaimer"];
-                    if (ctrl5 != null)
+                    var disclaimerEditor = panelPages.Controls["ucDisclaimer"];
+                    if (disclaimerEditor != null)
                     {
-                        ctrl5.Enabled = enable;
+                        disclaimerEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.Disclaimer.Uploaded;
                     break;
 
                 case 6:
                     Global.CurrentSiteData.PageSettings.Privacy.Enabled = enable;
-                    var ctrl6 = panelPages.Controls["ucPrivacy"];
-                    if (ctrl6 != null)
+                    var privacyEditor = panelPages.Controls["ucPrivacy"];
+                    if (privacyEditor != null)
                     {
-                        ctrl6.Enabled = enable;
+                        privacyEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.Privacy.Uploaded;
                     break;
 
                 case 7:
                     Global.CurrentSiteData.PageSettings.TermsOfService.Enabled = enable;
-                    var ctrl7 = panelPages.Controls["ucTermsOfService"];
-                    if (ctrl7 != null)
+                    var termsOfServiceEditor = panelPages.Controls["ucTermsOfService"];
+                    if (termsOfServiceEditor != null)
                     {
-                        ctrl7.Enabled = enable;
+                        termsOfServiceEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.TermsOfService.Uploaded;
                     break;
 
                 case 8:
                     Global.CurrentSiteData.PageSettings.FtcCompliance.Enabled = enable;
-                    var ctrl8 = panelPages.Controls["ucFtcCompliance"];
-                    if (ctrl8 != null)
+                    var ftcComplianceEditor = panelPages.Controls["ucFtcCompliance"];
+                    if (ftcComplianceEditor != null)
                     {
-                        ctrl8.Enabled = enable;
+                        ftcComplianceEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.FtcCompliance.Uploaded;
                     break;
 
                 case 9:
                     Global.CurrentSiteData.PageSettings.SocialDisclaimer.Enabled = enable;
-                    var ctrl9 = panelPages.Controls["ucSocialDisclaimer"];
-                    if (ctrl9 != null)
+                    var socialDisclaimerEditor = panelPages.Controls["ucSocialDisclaimer"];
+                    if (socialDisclaimerEditor != null)
                     {
-                        ctrl9.Enabled = enable;
+                        socialDisclaimerEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.SocialDisclaimer.Uploaded;
                     break;
 
                 case 10:
                     Global.CurrentSiteData.PageSettings.RefundPolicy.Enabled = enable;
-                    var ctrl10 = panelPages.Controls["ucRefundPolicy"];
-                    if (ctrl10 != null)
+                    var refundPolicyEditor = panelPages.Controls["ucRefundPolicy"];
+                    if (refundPolicyEditor != null)
                     {
-                        ctrl10.Enabled = enable;
+                        refundPolicyEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.RefundPolicy.Uploaded;
                     break;
 
                 case 11:
                     Global.CurrentSiteData.PageSettings.PurchaseInfo.Enabled = enable;
-                    var ctrl11 = panelPages.Controls["ucPurchaseInfo"];
-                    if (ctrl11 != null)
+                    var purchaseInfoEditor = panelPages.Controls["ucPurchaseInfo"];
+                    if (purchaseInfoEditor != null)
                     {
-                        ctrl11.Enabled = enable;
+                        purchaseInfoEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.PurchaseInfo.Uploaded;
                     break;
 
                 case 12:
                     Global.CurrentSiteData.PageSettings.Testimonials.Enabled = enable;
-                    var ctrl12 = panelPages.Controls["ucTestimonials"];
-                    if (ctrl12 != null)
+                    var testimonialsEditor = panelPages.Controls["ucTestimonials"];
+                    if (testimonialsEditor != null)
                     {
-                        ctrl12.Enabled = enable;
+                        testimonialsEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.Testimonials.Uploaded;
                     break;
 
                 case 13:
                     Global.CurrentSiteData.PageSettings.FAQ.Enabled = enable;
-                    var ctrl13 = panelPages.Controls["ucFaq"];
-                    if (ctrl13 != null)
+                    var faqEditor = panelPages.Controls["ucFaq"];
+                    if (faqEditor != null)
                     {
-                        ctrl13.Enabled = enable;
+                        faqEditor.Enabled = enable;
                     }
                     uploaded = Global.CurrentSiteData.PageSettings.FAQ.Uploaded;
                     break;

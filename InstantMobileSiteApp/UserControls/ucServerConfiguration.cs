@@ -27,14 +27,14 @@ namespace InstantMobileSiteApp.UserControls
         {
             // All five checks run before the combined test, so every bad field gets its error mark
             // at once; chaining them with && would stop at the first failure.
-            var mobileResult = ValidateMobileSiteUrl();
-            var mobileResult2 = ValidateMobileFtpAddress();
-            var mobileResult3 = ValidateMobileUsername();
-            var mobileResult4 = ValidateMobilePassword();
-            var mobileResult5 = ValidateSiteRootDirectory();
+            var urlValid = ValidateMobileSiteUrl();
+            var ftpAddressValid = ValidateMobileFtpAddress();
+            var usernameValid = ValidateMobileUsername();
+            var passwordValid = ValidateMobilePassword();
+            var rootDirectoryValid = ValidateSiteRootDirectory();
 
 
-            if (mobileResult && mobileResult2 && mobileResult3 && mobileResult4 && mobileResult5)
+            if (urlValid && ftpAddressValid && usernameValid && passwordValid && rootDirectoryValid)
             {
                 errorProvider1.Clear();
 
@@ -170,8 +170,8 @@ namespace InstantMobileSiteApp.UserControls
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            var boxes = (string[])e.Argument;
-            string ftpAddress = boxes[0], username = boxes[1], password = boxes[2], rootDirectory = boxes[3], siteUrl = boxes[4];
+            var fieldValues = (string[])e.Argument;
+            string ftpAddress = fieldValues[0], username = fieldValues[1], password = fieldValues[2], rootDirectory = fieldValues[3], siteUrl = fieldValues[4];
             using (var conn = new FtpLib.FtpConnection(ftpAddress, username, password))
             {
 
