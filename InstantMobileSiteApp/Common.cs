@@ -344,9 +344,9 @@ namespace InstantMobileSiteApp
         public static string GetInitialFontFromFontFamily(string fontFamily)
         {
             //Split the font family list
-            string[] array = fontFamily.Split(new char[] { ',' });
+            string[] fontNames = fontFamily.Split(new char[] { ',' });
             //return the first item without quotes
-            return array[0].Replace("\"", "");
+            return fontNames[0].Replace("\"", "");
         }
 
         /// <summary>
@@ -586,24 +586,24 @@ namespace InstantMobileSiteApp
                     System.Drawing.Imaging.FrameDimension dimension = new System.Drawing.Imaging.FrameDimension(img.FrameDimensionsList[0]);
                     int frames = img.GetFrameCount(dimension);
                     int animationLength = 0;
-                    int frameTimer = 0;
-                    int frameValue = 0;
+                    int frameDelay = 0;
+                    int delayOffset = 0;
 
                     for (int i = 0; i < frames; i++)
                     {
                         // Property 20736 holds one 4-byte delay per frame in hundredths of a
                         // second; the offset steps by 4 per frame.
-                        frameTimer = (BitConverter.ToInt32(img.GetPropertyItem(20736).Value, frameValue)) * 10;
+                        frameDelay = (BitConverter.ToInt32(img.GetPropertyItem(20736).Value, delayOffset)) * 10;
                         // Delays below 100 ms count as 100 ms, so a 2-frame GIF with delays 5 and
                         // 20 totals 300 ms.
-                        animationLength += (frameTimer < 100) ? 100 : frameTimer;
-                        frameValue += +4;
+                        animationLength += (frameDelay < 100) ? 100 : frameDelay;
+                        delayOffset += 4;
                     }
 
                     result.AnimationLength = animationLength;
                     result.IsAnimated = true;
                     // A loop count of 1 means play once, so only that value counts as not looped.
-                    result.IsLooped = (BitConverter.ToInt16(img.GetPropertyItem(20737).Value, 0) == 1) ? false : true;
+                    result.IsLooped = BitConverter.ToInt16(img.GetPropertyItem(20737).Value, 0) != 1;
                 }
             }
 
@@ -651,9 +651,7 @@ namespace InstantMobileSiteApp
             }
 
             // Always six digits: the remainder is 0 to 899998, giving 100000 to 999998.
-            int result = 100000 + (int)(BitConverter.ToUInt32(randomBytes, 0) % 899999);
-
-            return result;
+            return 100000 + (int)(BitConverter.ToUInt32(randomBytes, 0) % 899999);
         }
 
         public static Image ResizeImage(Image image, Size size, bool preserveAspectRatio = true)
@@ -695,9 +693,7 @@ namespace InstantMobileSiteApp
 
         public static string GetPageClassName(string pageSelectorName)
         {
-            Type typeOfPagesData = typeof(PagesData);
-
-            foreach (System.Reflection.PropertyInfo pi in typeOfPagesData.GetProperties())
+            foreach (System.Reflection.PropertyInfo pi in typeof(PagesData).GetProperties())
             {
                 // The content-page list is searched by selector first, so matching pages get the
                 // list's item type name.
@@ -714,9 +710,9 @@ namespace InstantMobileSiteApp
                 }
 
                 // Every other property is a page, so it is cast to PageBase.
-                PageBase retObj = (PageBase)pi.GetValue(Global.CurrentSiteData.PageSettings, null);
+                PageBase page = (PageBase)pi.GetValue(Global.CurrentSiteData.PageSettings, null);
 
-                if (retObj.PageSelectorName == pageSelectorName)
+                if (page.PageSelectorName == pageSelectorName)
                 {
                     return pi.Name;
                 }

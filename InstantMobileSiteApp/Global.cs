@@ -61,7 +61,7 @@ public static class Global
     /// Guards FilesToBeUploaded and MaxFilesToBeUploaded. Any access to them outside the methods
     /// below bypasses the lock.
     /// </summary>
-    private static readonly object thisLock = new Object();
+    private static readonly object uploadQueueLock = new Object();
     public static event FilesUploadedHandler FilesUploaded;
     public static event FileUploadedHandler FileUploaded;
     public static event MaxFilesToUploadHandler MaxFilesToUploadSet;
@@ -140,12 +140,12 @@ public static class Global
     /// </summary>
     public static void RemoveFileToBeUploaded(string file)
     {
-        lock (thisLock)
+        lock (uploadQueueLock)
         {
             // Removing a name that is not queued changes nothing, but if the list was already
             // empty the completion event still fires again below.
             FilesToBeUploaded.Remove(file);
-            // Raised inside the lock, so a handler runs while thisLock is held. A handler that
+            // Raised inside the lock, so a handler runs while uploadQueueLock is held. A handler that
             // calls back into these methods on another thread and waits for it would deadlock.
             if (FilesToBeUploaded.Count == 0)
             {
@@ -163,7 +163,7 @@ public static class Global
     /// </summary>
     public static int GetNumFilesToBeUploaded()
     {
-        lock (thisLock)
+        lock (uploadQueueLock)
         {
             return FilesToBeUploaded.Count;
         }
@@ -176,7 +176,7 @@ public static class Global
     /// </summary>
     public static void SetFilesToBeUploaded(List<String> files)
     {
-        lock (thisLock)
+        lock (uploadQueueLock)
         {
             FilesToBeUploaded.AddRange(files);
             // Progress consumers should read this as the size of the most recent batch, for
@@ -198,7 +198,7 @@ public static class Global
         // Template 1 gives the image sizes in pixels that uploads are fitted to, for example a
         // 280-wide header.
         TemplateDataSettings = new List<TemplateData>();
-        TemplateData data1 = new TemplateData
+        TemplateData defaultTemplate = new TemplateData
         {
             TemplateId = 1,
             HeaderImageSize = new TemplateData.ImageSizeData { Height = 150, Width = 280 },
@@ -207,7 +207,7 @@ public static class Global
             TemplateName = "Template1",
             TemplateVersion = "1.0"
         };
-        TemplateDataSettings.Add(data1);
+        TemplateDataSettings.Add(defaultTemplate);
     }
 
     public static void LoadThemeData()
@@ -215,7 +215,7 @@ public static class Global
         // Holds a single theme whose seven swatches, A to G, each set colours and fonts for the
         // header, content, navigation, footer and slogan. The footer text is 9px in every swatch.
         ThemeDataSettings = new List<ThemeData>();
-        var data1 = new ThemeData
+        var defaultTheme = new ThemeData
         {
             SwatchA = new ThemeData.SwatchData
             {
@@ -373,7 +373,7 @@ public static class Global
             }
 
         };
-        ThemeDataSettings.Add(data1);
+        ThemeDataSettings.Add(defaultTheme);
     }
 
     public static void LoadThemeImageFiles()
