@@ -51,9 +51,8 @@ namespace InstantMobileSiteApp
 		/// </summary>
 		public static string GenerateDownloadableFile()
 		{
-			var tempDirPath = Path.GetTempPath();
 			string filename = Global.CurrentSiteData.DigitalDeliverySettings.DownloadableFileName;
-			var fileFullPath = Path.Combine(tempDirPath, filename);
+			var fileFullPath = Path.Combine(Path.GetTempPath(), filename);
 
 			// write to a file
 			File.WriteAllBytes(fileFullPath, Global.CurrentSiteData.DigitalDeliverySettings.DownloadableFile);
@@ -239,8 +238,8 @@ namespace InstantMobileSiteApp
 		/// </summary>
 		private static IEnumerable<string> GenerateDependentFiles(int templateId)
 		{
-			string templateName = string.Format("InstantMobileSiteApp.Templates.Template{0}", templateId);
-			Type t;
+			string templateNameSpace = string.Format("InstantMobileSiteApp.Templates.Template{0}", templateId);
+			Type templateType;
 			IMSTemplateBase template = null;
 			var files = new List<string>();
 
@@ -272,8 +271,8 @@ namespace InstantMobileSiteApp
 			// regenerates it.
 			if (Global.CurrentSiteData.StyleSettings.ModifiedDateTime >= Global.CurrentSiteData.StyleSettings.GeneratedDateTime || Global.CurrentSiteData.SiteDetail.ModifiedDateTime >= Global.CurrentSiteData.SiteDetail.GeneratedDateTime || serverChanged || Global.UploadAllFiles)
 			{
-				t = Type.GetType(string.Format("{0}.Style", templateName)) ?? typeof(Templates.Template1.Style);
-				template = (IMSTemplateBase)Activator.CreateInstance(t);
+				templateType = Type.GetType(string.Format("{0}.Style", templateNameSpace)) ?? typeof(Templates.Template1.Style);
+				template = (IMSTemplateBase)Activator.CreateInstance(templateType);
 				template.Model = Global.CurrentSiteData;
 
 				Global.CurrentSiteData.StyleSettings.GeneratedDateTime = DateTime.Now;
@@ -290,18 +289,18 @@ namespace InstantMobileSiteApp
 			{
 				// Theme files are optional per template set; with no Theme class nothing is
 				// written and there is no Template1 fallback.
-				t = Type.GetType(string.Format("{0}.Theme", templateName));
-				if (t != null)
+				templateType = Type.GetType(string.Format("{0}.Theme", templateNameSpace));
+				if (templateType != null)
 				{
-					template = (IMSTemplateBase)Activator.CreateInstance(t);
+					template = (IMSTemplateBase)Activator.CreateInstance(templateType);
 					template.Model = Global.CurrentSiteData;
 					files.Add(GenerateFile("jquery.mobile.ims.theme.css", template));
 				}
 
-				t = Type.GetType(string.Format("{0}.ThemeMin", templateName));
-				if (t != null)
+				templateType = Type.GetType(string.Format("{0}.ThemeMin", templateNameSpace));
+				if (templateType != null)
 				{
-					template = (IMSTemplateBase)Activator.CreateInstance(t);
+					template = (IMSTemplateBase)Activator.CreateInstance(templateType);
 					template.Model = Global.CurrentSiteData;
 					files.Add(GenerateFile("jquery.mobile.ims.theme.min.css", template));
 				}
@@ -338,16 +337,15 @@ namespace InstantMobileSiteApp
 			if (fileName.Contains("/"))
 			{
 				string[] splitFileName = fileName.Split('/');
-				folder = splitFileName[0].ToString();
-				fileName = splitFileName[1].ToString();
+				folder = splitFileName[0];
+				fileName = splitFileName[1];
 			}
 
 			// Output is trimmed so leading whitespace from the template does not precede the XML
 			// or PHP opening tag.
 			string content = razorTemplate.TransformText().Trim();
 
-			var tempPath = Path.GetTempPath();
-			var newFile = Path.Combine(tempPath, fileName);
+			var newFile = Path.Combine(Path.GetTempPath(), fileName);
 			// Files share the temp folder by bare name, so two outputs with the same file name
 			// overwrite each other.
 			File.WriteAllText(newFile, content);
@@ -367,8 +365,8 @@ namespace InstantMobileSiteApp
 			var tempPath = Path.GetTempPath();
 			// The stored format string is both appended as the extension and mapped to the
 			// encoder, e.g. "header" with "png" becomes header.png.
-			var img = string.Format("{0}.{1}", fileName, extension);
-			var newFile = Path.Combine(tempPath, img);
+			var imageFileName = string.Format("{0}.{1}", fileName, extension);
+			var newFile = Path.Combine(tempPath, imageFileName);
 			pictureData.Img.Save(newFile, Common.GetImageFormat(extension));
 
 			// Pages link their images as images/<name>, so the file goes into that folder.
@@ -377,15 +375,14 @@ namespace InstantMobileSiteApp
 
 		private static string GenerateImageFile(Image image, string fileNameWithExtension)
 		{
-			string webpTargetPath = Path.GetTempPath();
-			var webpFullPath = Path.Combine(webpTargetPath, fileNameWithExtension);
+			var newFile = Path.Combine(Path.GetTempPath(), fileNameWithExtension);
 
 			// Takes the text after the first dot, so a name like "a.b.png" gives "b" as the
 			// format.
 			string extension = fileNameWithExtension.Split('.')[1];
-			image.Save(webpFullPath, Common.GetImageFormat(extension));
+			image.Save(newFile, Common.GetImageFormat(extension));
 
-			return string.Format("{0}|images", webpFullPath);
+			return string.Format("{0}|images", newFile);
 		}
 
 		#endregion
