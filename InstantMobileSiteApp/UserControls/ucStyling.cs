@@ -427,37 +427,37 @@ namespace InstantMobileSiteApp.UserControls
 			{
 				case "Theme A":
 					{
-						// get the corresponding colors for the slwect theme
+						// get the corresponding colors for the selected theme
 						return Global.ThemeDataSettings[0].SwatchA;
 					}
 				case "Theme B":
 					{
-						// get the corresponding colors for the slwect theme
+						// get the corresponding colors for the selected theme
 						return Global.ThemeDataSettings[0].SwatchB;
 					}
 				case "Theme C":
 					{
-						// get the corresponding colors for the slwect theme
+						// get the corresponding colors for the selected theme
 						return Global.ThemeDataSettings[0].SwatchC;
 					}
 				case "Theme D":
 					{
-						// get the corresponding colors for the slwect theme
+						// get the corresponding colors for the selected theme
 						return Global.ThemeDataSettings[0].SwatchD;
 					}
 				case "Theme E":
 					{
-						// get the corresponding colors for the slwect theme
+						// get the corresponding colors for the selected theme
 						return Global.ThemeDataSettings[0].SwatchE;
 					}
 				case "Theme F":
 					{
-						// get the corresponding colors for the slwect theme
+						// get the corresponding colors for the selected theme
 						return Global.ThemeDataSettings[0].SwatchF;
 					}
 				case "Theme G":
 					{
-						// get the corresponding colors for the slwect theme
+						// get the corresponding colors for the selected theme
 						return Global.ThemeDataSettings[0].SwatchG;
 					}
 				default:
@@ -536,12 +536,12 @@ namespace InstantMobileSiteApp.UserControls
 		{
 			// The combo values look like "16px". Removing "px" leaves a pixel count, which may have
 			// a decimal point, e.g. "12.5px".
-			var points = float.Parse(pixels.Replace("px", ""), System.Globalization.CultureInfo.InvariantCulture);
+			var pixelCount = float.Parse(pixels.Replace("px", ""), System.Globalization.CultureInfo.InvariantCulture);
 
 			Graphics g = this.CreateGraphics();
 			// Converts pixels to points at the screen's DPI. Example: 16px at 96 DPI gives 16 * 72
 			// / 96 = 12pt. The division is float because DpiX is a float.
-			float newSize = (points * 72) / g.DpiX;
+			float newSize = (pixelCount * 72) / g.DpiX;
 			g.Dispose();
 
 			return newSize;
