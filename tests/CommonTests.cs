@@ -45,14 +45,14 @@ namespace Tests
             string config = Path.Combine(dir, "MelteTix.exe.config");
             File.Copy(typeof(Common).Assembly.Location + ".config", config);
             var plain = new[] { "127.0.0.1:2121", "user", "pass" };
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < plain.Length; i++)
                 Settings.Default["machinecode" + (i + 1)] = plain[i];
 
             new AppSettingsProtector { Context = new InstallContext(null, new[] { "targetDir=" + dir }) }.Install(new Hashtable());
 
             var doc = new XmlDocument();
             doc.Load(config);
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < plain.Length; i++)
             {
                 string stored = doc.SelectSingleNode("//setting[@name='machinecode" + (i + 1) + "']/value").InnerText;
                 Assert.NotEqual(plain[i], stored);

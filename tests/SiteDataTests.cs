@@ -7,7 +7,7 @@ using InstantMobileSiteApp;
 using InstantMobileSiteApp.Utilities;
 using Xunit;
 
-// Every job works on the one static Global.CurrentSiteData, so tests must not run side by side.
+// Every test works on the one static Global.CurrentSiteData, so tests must not run side by side.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Tests
